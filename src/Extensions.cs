@@ -10,8 +10,6 @@ namespace JSON
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Pop_Public_Static_T_List_1_T_0;
 
-		[CallerCount(4)]
-		[CachedScanResults(RefRangeStart = 740479, RefRangeEnd = 740483, XrefRangeStart = 740479, XrefRangeEnd = 740479, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static T Pop<T>(this Il2CppSystem.Collections.Generic.List<T> list)
 		{
 			IntPtr intPtr;
@@ -28,7 +26,7 @@ namespace JSON
 
 		private sealed class MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.GetIl2CppMethod<T>("Pop");
 		}
 	}
 }
